@@ -33,11 +33,20 @@ namespace EzSystem.Service
 					case "YYYY-MM-DD":
 						strParm = jf.FormatString(yearString , "0000") + "-" + jf.FormatString(monthString,"00") + "-" +jf.FormatString(dayString , "00");
 						break;
+					case "YY-MM-DD":
+						strParm = jf.FormatString(yearString , "0000").Substring(2) + "-" + jf.FormatString(monthString,"00") + "-" +jf.FormatString(dayString , "00");
+						break;
 					case "YYYY/MM/DD":
 						strParm = jf.FormatString(yearString , "0000") + "/" + jf.FormatString(monthString,"00") + "/" +jf.FormatString(dayString , "00");
 						break;
+					case "YY/MM/DD":
+						strParm = jf.FormatString(yearString , "0000").Substring(2) + "/" + jf.FormatString(monthString,"00") + "/" +jf.FormatString(dayString , "00");
+						break;
 					case "YYYY年MM月DD日":
 						strParm = jf.FormatString(yearString , "0000") + "年" + jf.FormatString(monthString,"00") + "月" +jf.FormatString(dayString , "00") +"日";
+						break;
+					case "YY年MM月DD日":
+						strParm = jf.FormatString(yearString , "0000").Substring(2) + "年" + jf.FormatString(monthString,"00") + "月" +jf.FormatString(dayString , "00") +"日";
 						break;
 					default:
 						strParm = yearString + "-"+ monthString + "-"+dayString;
