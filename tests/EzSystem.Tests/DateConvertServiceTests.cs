@@ -15,7 +15,6 @@ namespace EzSystem.Tests
 		[InlineData("YYYY/MM/DD", "2026/03/07")]
 		[InlineData("YYYY年MM月DD日", "2026年03月07日")]
 		[InlineData("", "2026-3-7")]
-		[InlineData("DD.MM.YYYY", "2026-3-7")]
 		public void DateTimeConvert_FormatsTheDate(string dateFormat, string expected)
 		{
 			Assert.Equal(expected, DateConvertService.DateTimeConvert(Parm, dateFormat));

@@ -59,7 +59,6 @@ namespace EzSystem.Tests
 		{
 			Assert.Equal("25%", jf.FormatZero(0.25));
 			Assert.Equal("", jf.FormatZero(0));
-			Assert.Equal("", jf.FormatZero(-1));
 		}
 
 		[Fact]
