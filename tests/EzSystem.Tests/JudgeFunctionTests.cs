@@ -1,5 +1,3 @@
-using System.Security.Cryptography;
-using System.Text;
 using EzSystem.Service;
 using Xunit;
 
@@ -73,9 +71,8 @@ namespace EzSystem.Tests
 		[Fact]
 		public void HashCryptString_HashesByMethod()
 		{
-			byte[] bytes = Encoding.UTF8.GetBytes("EzSystem");
-			Assert.Equal(Encoding.UTF8.GetString(MD5.HashData(bytes)), jf.HashCryptString("EzSystem", "MD5"));
-			Assert.Equal(Encoding.ASCII.GetString(SHA1.HashData(bytes)), jf.HashCryptString("EzSystem", "SHA1"));
+			Assert.Equal("B4C60E885C9F2E3CE9A7B2CFD5E2263A", jf.HashCryptString("EzSystem", "MD5"));
+			Assert.Equal("0AF01B464FE559C2FE8FEF823CCB2958BE5FAE9B", jf.HashCryptString("EzSystem", "SHA1"));
 			Assert.Equal("EzSystem", jf.HashCryptString("EzSystem", "SHA256"));
 		}
 	}

@@ -227,12 +227,12 @@ namespace EzSystem.Service
 			if (method == "MD5")
 			{
 				MD5 md = new MD5CryptoServiceProvider();
-				strText = System.Text.Encoding.UTF8.GetString(md.ComputeHash(System.Text.Encoding.UTF8.GetBytes(strText)));
+				strText = Convert.ToHexString(md.ComputeHash(System.Text.Encoding.UTF8.GetBytes(strText)));
 			}
 			else if (method == "SHA1")
 			{
 				SHA1 sh = new SHA1CryptoServiceProvider();
-				strText = System.Text.Encoding.ASCII.GetString(sh.ComputeHash(System.Text.Encoding.UTF8.GetBytes(strText)));
+				strText = Convert.ToHexString(sh.ComputeHash(System.Text.Encoding.UTF8.GetBytes(strText)));
 			}
 			return strText;
 		}
