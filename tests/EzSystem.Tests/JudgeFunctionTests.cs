@@ -55,7 +55,7 @@ namespace EzSystem.Tests
 		[Fact]
 		public void FormatZero_GivesPercentOrEmpty()
 		{
-			Assert.Equal("25%", jf.FormatZero(0.25));
+			Assert.Equal("7%", jf.FormatZero(0.07));
 			Assert.Equal("", jf.FormatZero(0));
 		}
 

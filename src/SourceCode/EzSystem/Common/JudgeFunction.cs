@@ -184,7 +184,7 @@ namespace EzSystem.Service
 			}
 			else
 			{
-				strParm = System.Convert.ToString(dbParm * 100)+"%";
+				strParm = (dbParm * 100).ToString("G15")+"%";
 			}
 			return strParm;
 		}
