@@ -36,7 +36,7 @@ namespace EzSystem
         void Reset();
 
         /// <summary>
-        /// 调用Rest()后再调用此属性，可以设置是否只为读
+        /// 调用Reset()后再调用此属性，可以设置是否只为读
         /// </summary>
         /// <param name="flag">设置为真，则为只读，设置为假，则能写</param>
         void SetReadOnly(bool flag);

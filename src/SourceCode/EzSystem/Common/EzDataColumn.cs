@@ -3,7 +3,7 @@ using System.Data;
 namespace EzSystem.Common
 {
 	/// <summary>
-	/// 扩展类。把DateColumn类继承过来，有重扩展了如DataType属性。其他内容不变。
+	/// 扩展类。把DataColumn类继承过来，有重扩展了如DataType属性。其他内容不变。
 	/// </summary>
 	public class EzDataColumn:DataColumn
 	{
