@@ -1,7 +1,3 @@
-using System.Data;
-using System.Collections;
-
-
 namespace EzSystem
 {
     /// <summary>
