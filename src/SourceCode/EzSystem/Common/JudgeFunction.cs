@@ -30,7 +30,7 @@ namespace EzSystem.Service
 			intLen = parm.Length;
 			for(i=0;i<intLen;i++)
 			{
-				if(strNumberList.IndexOf(parm.Substring(i , 1) , 0 , 10)<0)
+				if(strNumberList.IndexOf(parm.Substring(i , 1) , 0 , strNumberList.Length)<0)
 				{
 					return false;
 				}
