@@ -22,11 +22,8 @@ namespace EzSystem.Service
 		/// <returns>返回一个组建实例</returns>
 		public static IComponent CreateComponent(string appPath , string className)
 		{
-			IComponent iComponent = null;
-			Assembly assembly = null;
-			assembly = Assembly.LoadFrom(appPath);
-			iComponent = (IComponent)assembly.CreateInstance(className);
-			return iComponent;
+			Assembly assembly = Assembly.LoadFrom(appPath);
+			return (IComponent)assembly.CreateInstance(className);
 		}
 
 		/// <summary>
@@ -37,11 +34,8 @@ namespace EzSystem.Service
 		/// <returns>返回一个组件工厂实例</returns>
 		public static IComponentManager CreateComponentManager(string appPath , string className)
 		{
-			IComponentManager iComponentManager = null;
-			Assembly assembly = null;
-			assembly = Assembly.LoadFrom(appPath);
-			iComponentManager = (IComponentManager)assembly.CreateInstance(className);
-			return iComponentManager;
+			Assembly assembly = Assembly.LoadFrom(appPath);
+			return (IComponentManager)assembly.CreateInstance(className);
 		}
 
 		/// <summary>
@@ -52,11 +46,8 @@ namespace EzSystem.Service
 		/// <returns>返回一个基本元素组件工厂实例</returns>
 		public static IComponentManagerP CreateComponentManagerP(string appPath , string className)
 		{
-			IComponentManagerP iComponentManagerP = null;
-			Assembly assembly = null;
-			assembly = Assembly.LoadFrom(appPath);
-			iComponentManagerP = (IComponentManagerP)assembly.CreateInstance(className);
-			return iComponentManagerP;
+			Assembly assembly = Assembly.LoadFrom(appPath);
+			return (IComponentManagerP)assembly.CreateInstance(className);
 		}
 	}
 }
