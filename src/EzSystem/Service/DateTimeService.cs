@@ -106,13 +106,7 @@ namespace EzSystem.Service
 		/// <returns>返回一个格式化后的日期</returns>
 		public static String DateTimeConvert(string parm , string dateFormat)
 		{
-			string strDate = "";
-			strDate = DateConvert(parm , dateFormat);
-			if (strDate == "")
-			{
-				return "";
-			}
-			return strDate;
+			return DateConvert(parm , dateFormat);
 		}
 
 		/// <summary>
@@ -123,12 +117,9 @@ namespace EzSystem.Service
 		/// <param name="timeFormat">格式，如HH:MM:SS</param>
 		public static string DateTimeConvert(string parm , string dateFormat , string timeFormat)
 		{
-			string strDate = "";
-			string strTime = "";
-			strDate = DateConvert(parm , dateFormat);
+			string strDate = DateConvert(parm , dateFormat);
 			if (strDate == "")return "";
-			strTime = TimeConvert(parm , timeFormat);
-			return strDate + " " + strTime;
+			return strDate + " " + TimeConvert(parm , timeFormat);
 		}
 	}
 }
